@@ -6,7 +6,6 @@
 using Unity.VisualScripting;
 using System;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

@@ -1,7 +1,5 @@
 using System;
-using UnityEngine.Events;
 using UnityEngine.Scripting;
-using UnityEngine.SceneManagement;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
@@ -11,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// [Preserve] on the class and on every method keeps Unity's code stripping from removing them,
 	/// and with them the references they hold.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps UnityEngine.Object's == operator, and an invoker shaped for it, in the build for

@@ -1,7 +1,5 @@
 using System;
 using Unity.VisualScripting;
-using Unity.VisualScripting.Dependencies.Sqlite;
-using Unity.VisualScripting.FullSerializer;
 using UnityEngine;
 using UnityEngine.Scripting;
 namespace Unity.VisualScripting.Generated.Aot

@@ -2,7 +2,6 @@ using Unity.VisualScripting;
 using System;
 using UnityEngine;
 using UnityEngine.Scripting;
-using UnityEngine.Events;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

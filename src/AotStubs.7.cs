@@ -12,8 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// body below and compile the operator calls and closed generic invoker types those bodies
 	/// mention.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// This stub covers the implicit UnityEngine.Object-to-bool conversion. The body exists

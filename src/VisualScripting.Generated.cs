@@ -1,5 +1,4 @@
 using System;
-using Unity.VisualScripting.FullSerializer;
 using UnityEngine;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
