@@ -30,14 +30,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// like this. An ahead-of-time build cannot create at runtime a generic instantiation
 			// that no code named beforehand. Changing either type argument preserves a different
 			// instantiation from the one graphs ask for.
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// The first argument is the target instance. Operators are static, so it is null, and
 			// one argument follows for each operator parameter.
-			stateful0bound0.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null, unityEngineObject0);
 			// This call binds a different Invoke overload from the one above, so that overload is
 			// kept for the same instantiation as well. Dropping either call can leave one way of
 			// invoking the operator stripped.
-			stateful0bound0.Invoke(null);
+			invoker.Invoke(null);
 
 		}
 
@@ -59,11 +59,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// Three type arguments: the two UnityEngine.Object operands, then the bool result,
 			// matching the operator's parameter order.
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both operands are passed after the null target, in the same order as the type
 			// arguments.
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -81,9 +81,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Keeping op_Equality does not keep op_Inequality.
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -99,9 +99,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -129,9 +129,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -143,9 +143,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -158,9 +158,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -173,9 +173,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -221,9 +221,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -239,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -254,9 +254,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -269,9 +269,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -327,9 +327,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -342,9 +342,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -401,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -415,9 +415,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -445,9 +445,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -516,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Generic code over a value type cannot share the instantiation made for reference
 			// types, so this invoker has to be named separately for ahead-of-time builds, and none
 			// of the UnityEngine.Object stubs in this class stand in for it.
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineRaycastHit2D0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
+			invoker.Invoke(null, unityEngineRaycastHit2D0);
+			invoker.Invoke(null);
 
 		}
 
@@ -534,9 +534,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -549,9 +549,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -578,9 +578,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -593,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -625,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -640,9 +640,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -655,9 +655,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -669,9 +669,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -684,9 +684,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -699,9 +699,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -713,9 +713,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -728,9 +728,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -743,9 +743,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -757,9 +757,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -772,9 +772,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -787,9 +787,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -801,9 +801,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -816,9 +816,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -831,9 +831,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -845,9 +845,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -860,9 +860,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -875,9 +875,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -893,9 +893,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (bool)(unityEngineObject0);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0);
+			invoker.Invoke(null);
 
 		}
 
@@ -908,9 +908,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 == unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 
@@ -923,9 +923,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool test;
 			test = (unityEngineObject0 != unityEngineObject1);
 
-			var stateful0bound0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			stateful0bound0.Invoke(null, unityEngineObject0, unityEngineObject1);
-			stateful0bound0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject0, unityEngineObject1);
+			invoker.Invoke(null);
 
 		}
 

@@ -34,14 +34,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the ahead-of-time compiler emit it. A generic instantiation that is only ever built
 			// through reflection would otherwise have no native code. The MethodInfo passed here
 			// is null.
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			// This call goes to the Invoke overload that takes a typed argument, so that overload
 			// is generated for these type arguments.
-			x.Invoke(null, first_arg);
+			invoker.Invoke(null, first_arg);
 			// Passing only the target means this call cannot bind to the typed one-argument
 			// overload. It reaches a different Invoke overload, and that one needs generating as
 			// well.
-			x.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This stub covers UnityEngine.Object's == operator. It follows the same pattern as the
@@ -59,13 +59,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// StaticFunctionInvoker with three type arguments is a different closed generic type
 			// from the two-argument one in the conversion stub. It therefore needs its own
 			// reference.
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			// This call keeps the typed two-argument Invoke overload generated for
 			// UnityEngine.Object, UnityEngine.Object, bool.
-			x.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null, first_arg, second_arg);
 			// As in the conversion stub, the target-only call binds to a separate Invoke overload
 			// from the typed one.
-			x.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This stub covers UnityEngine.Object's != operator. It uses the same invoker type as the
@@ -79,9 +79,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			// Two null references are not unequal, so output is false and goes unread.
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The TMPro type in each method name from here on never appears in the body. Every stub
@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Equality()
@@ -104,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Inequality()
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub as above. Only the method name differs, and the body compiles to
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Equality()
@@ -137,9 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Inequality()
@@ -147,9 +147,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub again. The null argument makes the conversion yield false, and the
@@ -160,9 +160,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Equality()
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Inequality()
@@ -180,9 +180,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub. The bodies must stay identical in shape for each kept overload to
@@ -193,9 +193,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Equality()
@@ -203,9 +203,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Inequality()
@@ -213,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub. Both Invoke calls stay, because each binds to a different
@@ -226,9 +226,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Equality()
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Inequality()
@@ -246,9 +246,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub. The discarded output is covered by the disabled warning 219.
@@ -258,9 +258,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Equality()
@@ -268,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Inequality()
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub, with no object created and the MethodInfo null.
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Equality()
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Inequality()
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub. The invoker type here is the two-argument one from the first stub.
@@ -322,9 +322,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Equality()
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Inequality()
@@ -342,9 +342,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub. It relies only on UnityEngine.Object's operator.
@@ -354,9 +354,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Equality()
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Inequality()
@@ -374,9 +374,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub. The one-argument and target-only calls keep both Invoke overloads.
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Equality()
@@ -396,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Inequality()
@@ -406,9 +406,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub, with the null argument and the unused false result.
@@ -418,9 +418,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Equality()
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Inequality()
@@ -438,9 +438,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub. The method must remain static and preserved to be seen by the
@@ -451,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Equality()
@@ -461,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Inequality()
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub. Its equality and inequality companions follow below.
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_CharacterSelectionEvent_op_Equality()
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_CharacterSelectionEvent_op_Inequality()
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub, with the same two-argument invoker type.
@@ -515,9 +515,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_LineSelectionEvent_op_Equality()
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_LineSelectionEvent_op_Inequality()
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub. Every result is discarded.
@@ -547,9 +547,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_LinkSelectionEvent_op_Equality()
@@ -557,9 +557,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_LinkSelectionEvent_op_Inequality()
@@ -567,9 +567,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg != second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Same conversion stub. The equality stub after it uses the three-argument invoker like
@@ -580,9 +580,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			var output = (bool)first_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_SpriteSelectionEvent_op_Equality()
@@ -590,9 +590,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first_arg = default(UnityEngine.Object);
 			UnityEngine.Object second_arg = default(UnityEngine.Object);
 			var output = first_arg == second_arg;
-			var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			x.Invoke(null, first_arg, second_arg);
-			x.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, first_arg, second_arg);
+			invoker.Invoke(null);
 		}
 	}
 

@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The value is never read. The expression is here so the compiler emits a call to
             // UnityEngine.Object.op_Equality. Both operands are null, which does no harm because
             // the result never matters.
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             // A null MethodInfo is enough, since the aim is for the closed type
             // StaticFunctionInvoker<Object, Object, bool> and its methods to be compiled, not to
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default;
             // The invoker instantiation matches the one for ==, but the operator method itself
             // still needs its own reference to be kept.
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -69,7 +69,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Assigning an Object to bool makes the compiler call UnityEngine.Object's implicit
             // conversion. In Unity that conversion is false for null and for destroyed objects,
             // which is how graphs test whether a reference is still alive.
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             // The two-argument generic form matches the conversion: one Object in, bool out.
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Terrain_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tree_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainData_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -196,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -298,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TextMesh_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -336,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Font_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -360,7 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GridBrushBase_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -463,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -513,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -539,7 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -577,7 +577,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CanvasGroup_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -615,7 +615,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -627,7 +627,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CanvasRenderer_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -653,7 +653,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -665,7 +665,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -679,7 +679,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Canvas_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -691,7 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -703,7 +703,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -717,7 +717,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -729,7 +729,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -741,7 +741,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a != b;
+            bool result = a != b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);
@@ -755,7 +755,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_UIDocument_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool thisGenericMethodIsNeededForAot = a;
+            bool result = a;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a);
@@ -767,7 +767,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool thisGenericMethodIsNeededForAot = a == b;
+            bool result = a == b;
 
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             func.Invoke(default, a, b);

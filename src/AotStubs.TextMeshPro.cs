@@ -27,19 +27,19 @@ namespace Unity.VisualScripting.Generated.Aot
 			// never read; the call only has to exist in compiled code. UnityEngine.Object's ==
 			// also treats a destroyed object as equal to null, which plain reference equality
 			// would not.
-			bool tmpro_examples_textmeshprofloatingtext_x_inequality_tmpro_examples_textmeshprofloatingtext_y = tmpro_examples_textmeshprofloatingtext_x == tmpro_examples_textmeshprofloatingtext_y;
+			bool tmpro_examples_textmeshprofloatingtext_x_equality_tmpro_examples_textmeshprofloatingtext_y = tmpro_examples_textmeshprofloatingtext_x == tmpro_examples_textmeshprofloatingtext_y;
 			// A generic type closed over specific arguments has no code under ahead-of-time
 			// compilation unless that exact closed form appears in compiled code. Naming
 			// StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> here puts the
 			// two-operand, bool-result form in the build. The type arguments must match the
 			// operator's signature exactly.
-			var tmpro_examples_textmeshprofloatingtext_x_inequality_tmpro_examples_textmeshprofloatingtext_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var tmpro_examples_textmeshprofloatingtext_x_equality_tmpro_examples_textmeshprofloatingtext_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The overload taking the target plus both operands is one method on the closed type,
 			// so it gets its own reference.
-			tmpro_examples_textmeshprofloatingtext_x_inequality_tmpro_examples_textmeshprofloatingtext_y_delegate.Invoke(null, tmpro_examples_textmeshprofloatingtext_x, tmpro_examples_textmeshprofloatingtext_y);
+			tmpro_examples_textmeshprofloatingtext_x_equality_tmpro_examples_textmeshprofloatingtext_y_delegate.Invoke(null, tmpro_examples_textmeshprofloatingtext_x, tmpro_examples_textmeshprofloatingtext_y);
 			// The overload taking only the target is a separate method and is referenced
 			// separately, so both have generated code.
-			tmpro_examples_textmeshprofloatingtext_x_inequality_tmpro_examples_textmeshprofloatingtext_y_delegate.Invoke(null);
+			tmpro_examples_textmeshprofloatingtext_x_equality_tmpro_examples_textmeshprofloatingtext_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// != is its own operator method on UnityEngine.Object, so it needs a stub of its own even
@@ -86,10 +86,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_textmeshspawner_x = null;
 			UnityEngine.Object tmpro_examples_textmeshspawner_y = null;
-			bool tmpro_examples_textmeshspawner_x_inequality_tmpro_examples_textmeshspawner_y = tmpro_examples_textmeshspawner_x == tmpro_examples_textmeshspawner_y;
-			var tmpro_examples_textmeshspawner_x_inequality_tmpro_examples_textmeshspawner_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_textmeshspawner_x_inequality_tmpro_examples_textmeshspawner_y_delegate.Invoke(null, tmpro_examples_textmeshspawner_x, tmpro_examples_textmeshspawner_y);
-			tmpro_examples_textmeshspawner_x_inequality_tmpro_examples_textmeshspawner_y_delegate.Invoke(null);
+			bool tmpro_examples_textmeshspawner_x_equality_tmpro_examples_textmeshspawner_y = tmpro_examples_textmeshspawner_x == tmpro_examples_textmeshspawner_y;
+			var tmpro_examples_textmeshspawner_x_equality_tmpro_examples_textmeshspawner_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_textmeshspawner_x_equality_tmpro_examples_textmeshspawner_y_delegate.Invoke(null, tmpro_examples_textmeshspawner_x, tmpro_examples_textmeshspawner_y);
+			tmpro_examples_textmeshspawner_x_equality_tmpro_examples_textmeshspawner_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// Inequality stub for TextMeshSpawner references; binds UnityEngine.Object's != through
@@ -127,10 +127,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_tmpro_instructionoverlay_x = null;
 			UnityEngine.Object tmpro_examples_tmpro_instructionoverlay_y = null;
-			bool tmpro_examples_tmpro_instructionoverlay_x_inequality_tmpro_examples_tmpro_instructionoverlay_y = tmpro_examples_tmpro_instructionoverlay_x == tmpro_examples_tmpro_instructionoverlay_y;
-			var tmpro_examples_tmpro_instructionoverlay_x_inequality_tmpro_examples_tmpro_instructionoverlay_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_tmpro_instructionoverlay_x_inequality_tmpro_examples_tmpro_instructionoverlay_y_delegate.Invoke(null, tmpro_examples_tmpro_instructionoverlay_x, tmpro_examples_tmpro_instructionoverlay_y);
-			tmpro_examples_tmpro_instructionoverlay_x_inequality_tmpro_examples_tmpro_instructionoverlay_y_delegate.Invoke(null);
+			bool tmpro_examples_tmpro_instructionoverlay_x_equality_tmpro_examples_tmpro_instructionoverlay_y = tmpro_examples_tmpro_instructionoverlay_x == tmpro_examples_tmpro_instructionoverlay_y;
+			var tmpro_examples_tmpro_instructionoverlay_x_equality_tmpro_examples_tmpro_instructionoverlay_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_tmpro_instructionoverlay_x_equality_tmpro_examples_tmpro_instructionoverlay_y_delegate.Invoke(null, tmpro_examples_tmpro_instructionoverlay_x, tmpro_examples_tmpro_instructionoverlay_y);
+			tmpro_examples_tmpro_instructionoverlay_x_equality_tmpro_examples_tmpro_instructionoverlay_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TMPro_InstructionOverlay.
@@ -166,10 +166,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_tmp_examplescript_01_x = null;
 			UnityEngine.Object tmpro_examples_tmp_examplescript_01_y = null;
-			bool tmpro_examples_tmp_examplescript_01_x_inequality_tmpro_examples_tmp_examplescript_01_y = tmpro_examples_tmp_examplescript_01_x == tmpro_examples_tmp_examplescript_01_y;
-			var tmpro_examples_tmp_examplescript_01_x_inequality_tmpro_examples_tmp_examplescript_01_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_tmp_examplescript_01_x_inequality_tmpro_examples_tmp_examplescript_01_y_delegate.Invoke(null, tmpro_examples_tmp_examplescript_01_x, tmpro_examples_tmp_examplescript_01_y);
-			tmpro_examples_tmp_examplescript_01_x_inequality_tmpro_examples_tmp_examplescript_01_y_delegate.Invoke(null);
+			bool tmpro_examples_tmp_examplescript_01_x_equality_tmpro_examples_tmp_examplescript_01_y = tmpro_examples_tmp_examplescript_01_x == tmpro_examples_tmp_examplescript_01_y;
+			var tmpro_examples_tmp_examplescript_01_x_equality_tmpro_examples_tmp_examplescript_01_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_tmp_examplescript_01_x_equality_tmpro_examples_tmp_examplescript_01_y_delegate.Invoke(null, tmpro_examples_tmp_examplescript_01_x, tmpro_examples_tmp_examplescript_01_y);
+			tmpro_examples_tmp_examplescript_01_x_equality_tmpro_examples_tmp_examplescript_01_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TMP_ExampleScript_01.
@@ -205,10 +205,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_tmp_frameratecounter_x = null;
 			UnityEngine.Object tmpro_examples_tmp_frameratecounter_y = null;
-			bool tmpro_examples_tmp_frameratecounter_x_inequality_tmpro_examples_tmp_frameratecounter_y = tmpro_examples_tmp_frameratecounter_x == tmpro_examples_tmp_frameratecounter_y;
-			var tmpro_examples_tmp_frameratecounter_x_inequality_tmpro_examples_tmp_frameratecounter_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_tmp_frameratecounter_x_inequality_tmpro_examples_tmp_frameratecounter_y_delegate.Invoke(null, tmpro_examples_tmp_frameratecounter_x, tmpro_examples_tmp_frameratecounter_y);
-			tmpro_examples_tmp_frameratecounter_x_inequality_tmpro_examples_tmp_frameratecounter_y_delegate.Invoke(null);
+			bool tmpro_examples_tmp_frameratecounter_x_equality_tmpro_examples_tmp_frameratecounter_y = tmpro_examples_tmp_frameratecounter_x == tmpro_examples_tmp_frameratecounter_y;
+			var tmpro_examples_tmp_frameratecounter_x_equality_tmpro_examples_tmp_frameratecounter_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_tmp_frameratecounter_x_equality_tmpro_examples_tmp_frameratecounter_y_delegate.Invoke(null, tmpro_examples_tmp_frameratecounter_x, tmpro_examples_tmp_frameratecounter_y);
+			tmpro_examples_tmp_frameratecounter_x_equality_tmpro_examples_tmp_frameratecounter_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TMP_FrameRateCounter.
@@ -243,10 +243,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_tmp_texteventcheck_x = null;
 			UnityEngine.Object tmpro_examples_tmp_texteventcheck_y = null;
-			bool tmpro_examples_tmp_texteventcheck_x_inequality_tmpro_examples_tmp_texteventcheck_y = tmpro_examples_tmp_texteventcheck_x == tmpro_examples_tmp_texteventcheck_y;
-			var tmpro_examples_tmp_texteventcheck_x_inequality_tmpro_examples_tmp_texteventcheck_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_tmp_texteventcheck_x_inequality_tmpro_examples_tmp_texteventcheck_y_delegate.Invoke(null, tmpro_examples_tmp_texteventcheck_x, tmpro_examples_tmp_texteventcheck_y);
-			tmpro_examples_tmp_texteventcheck_x_inequality_tmpro_examples_tmp_texteventcheck_y_delegate.Invoke(null);
+			bool tmpro_examples_tmp_texteventcheck_x_equality_tmpro_examples_tmp_texteventcheck_y = tmpro_examples_tmp_texteventcheck_x == tmpro_examples_tmp_texteventcheck_y;
+			var tmpro_examples_tmp_texteventcheck_x_equality_tmpro_examples_tmp_texteventcheck_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_tmp_texteventcheck_x_equality_tmpro_examples_tmp_texteventcheck_y_delegate.Invoke(null, tmpro_examples_tmp_texteventcheck_x, tmpro_examples_tmp_texteventcheck_y);
+			tmpro_examples_tmp_texteventcheck_x_equality_tmpro_examples_tmp_texteventcheck_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TMP_TextEventCheck.
@@ -281,10 +281,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_tmp_textinfodebugtool_x = null;
 			UnityEngine.Object tmpro_examples_tmp_textinfodebugtool_y = null;
-			bool tmpro_examples_tmp_textinfodebugtool_x_inequality_tmpro_examples_tmp_textinfodebugtool_y = tmpro_examples_tmp_textinfodebugtool_x == tmpro_examples_tmp_textinfodebugtool_y;
-			var tmpro_examples_tmp_textinfodebugtool_x_inequality_tmpro_examples_tmp_textinfodebugtool_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_tmp_textinfodebugtool_x_inequality_tmpro_examples_tmp_textinfodebugtool_y_delegate.Invoke(null, tmpro_examples_tmp_textinfodebugtool_x, tmpro_examples_tmp_textinfodebugtool_y);
-			tmpro_examples_tmp_textinfodebugtool_x_inequality_tmpro_examples_tmp_textinfodebugtool_y_delegate.Invoke(null);
+			bool tmpro_examples_tmp_textinfodebugtool_x_equality_tmpro_examples_tmp_textinfodebugtool_y = tmpro_examples_tmp_textinfodebugtool_x == tmpro_examples_tmp_textinfodebugtool_y;
+			var tmpro_examples_tmp_textinfodebugtool_x_equality_tmpro_examples_tmp_textinfodebugtool_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_tmp_textinfodebugtool_x_equality_tmpro_examples_tmp_textinfodebugtool_y_delegate.Invoke(null, tmpro_examples_tmp_textinfodebugtool_x, tmpro_examples_tmp_textinfodebugtool_y);
+			tmpro_examples_tmp_textinfodebugtool_x_equality_tmpro_examples_tmp_textinfodebugtool_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TMP_TextInfoDebugTool.
@@ -319,10 +319,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_tmp_textselector_a_x = null;
 			UnityEngine.Object tmpro_examples_tmp_textselector_a_y = null;
-			bool tmpro_examples_tmp_textselector_a_x_inequality_tmpro_examples_tmp_textselector_a_y = tmpro_examples_tmp_textselector_a_x == tmpro_examples_tmp_textselector_a_y;
-			var tmpro_examples_tmp_textselector_a_x_inequality_tmpro_examples_tmp_textselector_a_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_tmp_textselector_a_x_inequality_tmpro_examples_tmp_textselector_a_y_delegate.Invoke(null, tmpro_examples_tmp_textselector_a_x, tmpro_examples_tmp_textselector_a_y);
-			tmpro_examples_tmp_textselector_a_x_inequality_tmpro_examples_tmp_textselector_a_y_delegate.Invoke(null);
+			bool tmpro_examples_tmp_textselector_a_x_equality_tmpro_examples_tmp_textselector_a_y = tmpro_examples_tmp_textselector_a_x == tmpro_examples_tmp_textselector_a_y;
+			var tmpro_examples_tmp_textselector_a_x_equality_tmpro_examples_tmp_textselector_a_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_tmp_textselector_a_x_equality_tmpro_examples_tmp_textselector_a_y_delegate.Invoke(null, tmpro_examples_tmp_textselector_a_x, tmpro_examples_tmp_textselector_a_y);
+			tmpro_examples_tmp_textselector_a_x_equality_tmpro_examples_tmp_textselector_a_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TMP_TextSelector_A.
@@ -358,10 +358,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_tmp_textselector_b_x = null;
 			UnityEngine.Object tmpro_examples_tmp_textselector_b_y = null;
-			bool tmpro_examples_tmp_textselector_b_x_inequality_tmpro_examples_tmp_textselector_b_y = tmpro_examples_tmp_textselector_b_x == tmpro_examples_tmp_textselector_b_y;
-			var tmpro_examples_tmp_textselector_b_x_inequality_tmpro_examples_tmp_textselector_b_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_tmp_textselector_b_x_inequality_tmpro_examples_tmp_textselector_b_y_delegate.Invoke(null, tmpro_examples_tmp_textselector_b_x, tmpro_examples_tmp_textselector_b_y);
-			tmpro_examples_tmp_textselector_b_x_inequality_tmpro_examples_tmp_textselector_b_y_delegate.Invoke(null);
+			bool tmpro_examples_tmp_textselector_b_x_equality_tmpro_examples_tmp_textselector_b_y = tmpro_examples_tmp_textselector_b_x == tmpro_examples_tmp_textselector_b_y;
+			var tmpro_examples_tmp_textselector_b_x_equality_tmpro_examples_tmp_textselector_b_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_tmp_textselector_b_x_equality_tmpro_examples_tmp_textselector_b_y_delegate.Invoke(null, tmpro_examples_tmp_textselector_b_x, tmpro_examples_tmp_textselector_b_y);
+			tmpro_examples_tmp_textselector_b_x_equality_tmpro_examples_tmp_textselector_b_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TMP_TextSelector_B.
@@ -396,10 +396,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_tmp_uiframeratecounter_x = null;
 			UnityEngine.Object tmpro_examples_tmp_uiframeratecounter_y = null;
-			bool tmpro_examples_tmp_uiframeratecounter_x_inequality_tmpro_examples_tmp_uiframeratecounter_y = tmpro_examples_tmp_uiframeratecounter_x == tmpro_examples_tmp_uiframeratecounter_y;
-			var tmpro_examples_tmp_uiframeratecounter_x_inequality_tmpro_examples_tmp_uiframeratecounter_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_tmp_uiframeratecounter_x_inequality_tmpro_examples_tmp_uiframeratecounter_y_delegate.Invoke(null, tmpro_examples_tmp_uiframeratecounter_x, tmpro_examples_tmp_uiframeratecounter_y);
-			tmpro_examples_tmp_uiframeratecounter_x_inequality_tmpro_examples_tmp_uiframeratecounter_y_delegate.Invoke(null);
+			bool tmpro_examples_tmp_uiframeratecounter_x_equality_tmpro_examples_tmp_uiframeratecounter_y = tmpro_examples_tmp_uiframeratecounter_x == tmpro_examples_tmp_uiframeratecounter_y;
+			var tmpro_examples_tmp_uiframeratecounter_x_equality_tmpro_examples_tmp_uiframeratecounter_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_tmp_uiframeratecounter_x_equality_tmpro_examples_tmp_uiframeratecounter_y_delegate.Invoke(null, tmpro_examples_tmp_uiframeratecounter_x, tmpro_examples_tmp_uiframeratecounter_y);
+			tmpro_examples_tmp_uiframeratecounter_x_equality_tmpro_examples_tmp_uiframeratecounter_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TMP_UiFrameRateCounter.
@@ -434,10 +434,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_vertexcolorcycler_x = null;
 			UnityEngine.Object tmpro_examples_vertexcolorcycler_y = null;
-			bool tmpro_examples_vertexcolorcycler_x_inequality_tmpro_examples_vertexcolorcycler_y = tmpro_examples_vertexcolorcycler_x == tmpro_examples_vertexcolorcycler_y;
-			var tmpro_examples_vertexcolorcycler_x_inequality_tmpro_examples_vertexcolorcycler_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_vertexcolorcycler_x_inequality_tmpro_examples_vertexcolorcycler_y_delegate.Invoke(null, tmpro_examples_vertexcolorcycler_x, tmpro_examples_vertexcolorcycler_y);
-			tmpro_examples_vertexcolorcycler_x_inequality_tmpro_examples_vertexcolorcycler_y_delegate.Invoke(null);
+			bool tmpro_examples_vertexcolorcycler_x_equality_tmpro_examples_vertexcolorcycler_y = tmpro_examples_vertexcolorcycler_x == tmpro_examples_vertexcolorcycler_y;
+			var tmpro_examples_vertexcolorcycler_x_equality_tmpro_examples_vertexcolorcycler_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_vertexcolorcycler_x_equality_tmpro_examples_vertexcolorcycler_y_delegate.Invoke(null, tmpro_examples_vertexcolorcycler_x, tmpro_examples_vertexcolorcycler_y);
+			tmpro_examples_vertexcolorcycler_x_equality_tmpro_examples_vertexcolorcycler_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for VertexColorCycler.
@@ -472,10 +472,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_vertexjitter_x = null;
 			UnityEngine.Object tmpro_examples_vertexjitter_y = null;
-			bool tmpro_examples_vertexjitter_x_inequality_tmpro_examples_vertexjitter_y = tmpro_examples_vertexjitter_x == tmpro_examples_vertexjitter_y;
-			var tmpro_examples_vertexjitter_x_inequality_tmpro_examples_vertexjitter_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_vertexjitter_x_inequality_tmpro_examples_vertexjitter_y_delegate.Invoke(null, tmpro_examples_vertexjitter_x, tmpro_examples_vertexjitter_y);
-			tmpro_examples_vertexjitter_x_inequality_tmpro_examples_vertexjitter_y_delegate.Invoke(null);
+			bool tmpro_examples_vertexjitter_x_equality_tmpro_examples_vertexjitter_y = tmpro_examples_vertexjitter_x == tmpro_examples_vertexjitter_y;
+			var tmpro_examples_vertexjitter_x_equality_tmpro_examples_vertexjitter_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_vertexjitter_x_equality_tmpro_examples_vertexjitter_y_delegate.Invoke(null, tmpro_examples_vertexjitter_x, tmpro_examples_vertexjitter_y);
+			tmpro_examples_vertexjitter_x_equality_tmpro_examples_vertexjitter_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for VertexJitter.
@@ -510,10 +510,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_vertexshakea_x = null;
 			UnityEngine.Object tmpro_examples_vertexshakea_y = null;
-			bool tmpro_examples_vertexshakea_x_inequality_tmpro_examples_vertexshakea_y = tmpro_examples_vertexshakea_x == tmpro_examples_vertexshakea_y;
-			var tmpro_examples_vertexshakea_x_inequality_tmpro_examples_vertexshakea_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_vertexshakea_x_inequality_tmpro_examples_vertexshakea_y_delegate.Invoke(null, tmpro_examples_vertexshakea_x, tmpro_examples_vertexshakea_y);
-			tmpro_examples_vertexshakea_x_inequality_tmpro_examples_vertexshakea_y_delegate.Invoke(null);
+			bool tmpro_examples_vertexshakea_x_equality_tmpro_examples_vertexshakea_y = tmpro_examples_vertexshakea_x == tmpro_examples_vertexshakea_y;
+			var tmpro_examples_vertexshakea_x_equality_tmpro_examples_vertexshakea_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_vertexshakea_x_equality_tmpro_examples_vertexshakea_y_delegate.Invoke(null, tmpro_examples_vertexshakea_x, tmpro_examples_vertexshakea_y);
+			tmpro_examples_vertexshakea_x_equality_tmpro_examples_vertexshakea_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for VertexShakeA.
@@ -548,10 +548,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_vertexshakeb_x = null;
 			UnityEngine.Object tmpro_examples_vertexshakeb_y = null;
-			bool tmpro_examples_vertexshakeb_x_inequality_tmpro_examples_vertexshakeb_y = tmpro_examples_vertexshakeb_x == tmpro_examples_vertexshakeb_y;
-			var tmpro_examples_vertexshakeb_x_inequality_tmpro_examples_vertexshakeb_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_vertexshakeb_x_inequality_tmpro_examples_vertexshakeb_y_delegate.Invoke(null, tmpro_examples_vertexshakeb_x, tmpro_examples_vertexshakeb_y);
-			tmpro_examples_vertexshakeb_x_inequality_tmpro_examples_vertexshakeb_y_delegate.Invoke(null);
+			bool tmpro_examples_vertexshakeb_x_equality_tmpro_examples_vertexshakeb_y = tmpro_examples_vertexshakeb_x == tmpro_examples_vertexshakeb_y;
+			var tmpro_examples_vertexshakeb_x_equality_tmpro_examples_vertexshakeb_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_vertexshakeb_x_equality_tmpro_examples_vertexshakeb_y_delegate.Invoke(null, tmpro_examples_vertexshakeb_x, tmpro_examples_vertexshakeb_y);
+			tmpro_examples_vertexshakeb_x_equality_tmpro_examples_vertexshakeb_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for VertexShakeB.
@@ -586,10 +586,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_vertexzoom_x = null;
 			UnityEngine.Object tmpro_examples_vertexzoom_y = null;
-			bool tmpro_examples_vertexzoom_x_inequality_tmpro_examples_vertexzoom_y = tmpro_examples_vertexzoom_x == tmpro_examples_vertexzoom_y;
-			var tmpro_examples_vertexzoom_x_inequality_tmpro_examples_vertexzoom_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_vertexzoom_x_inequality_tmpro_examples_vertexzoom_y_delegate.Invoke(null, tmpro_examples_vertexzoom_x, tmpro_examples_vertexzoom_y);
-			tmpro_examples_vertexzoom_x_inequality_tmpro_examples_vertexzoom_y_delegate.Invoke(null);
+			bool tmpro_examples_vertexzoom_x_equality_tmpro_examples_vertexzoom_y = tmpro_examples_vertexzoom_x == tmpro_examples_vertexzoom_y;
+			var tmpro_examples_vertexzoom_x_equality_tmpro_examples_vertexzoom_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_vertexzoom_x_equality_tmpro_examples_vertexzoom_y_delegate.Invoke(null, tmpro_examples_vertexzoom_x, tmpro_examples_vertexzoom_y);
+			tmpro_examples_vertexzoom_x_equality_tmpro_examples_vertexzoom_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for VertexZoom.
@@ -624,10 +624,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_examples_warptextexample_x = null;
 			UnityEngine.Object tmpro_examples_warptextexample_y = null;
-			bool tmpro_examples_warptextexample_x_inequality_tmpro_examples_warptextexample_y = tmpro_examples_warptextexample_x == tmpro_examples_warptextexample_y;
-			var tmpro_examples_warptextexample_x_inequality_tmpro_examples_warptextexample_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_examples_warptextexample_x_inequality_tmpro_examples_warptextexample_y_delegate.Invoke(null, tmpro_examples_warptextexample_x, tmpro_examples_warptextexample_y);
-			tmpro_examples_warptextexample_x_inequality_tmpro_examples_warptextexample_y_delegate.Invoke(null);
+			bool tmpro_examples_warptextexample_x_equality_tmpro_examples_warptextexample_y = tmpro_examples_warptextexample_x == tmpro_examples_warptextexample_y;
+			var tmpro_examples_warptextexample_x_equality_tmpro_examples_warptextexample_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_examples_warptextexample_x_equality_tmpro_examples_warptextexample_y_delegate.Invoke(null, tmpro_examples_warptextexample_x, tmpro_examples_warptextexample_y);
+			tmpro_examples_warptextexample_x_equality_tmpro_examples_warptextexample_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for WarpTextExample.
@@ -665,10 +665,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_textcontainer_x = null;
 			UnityEngine.Object tmpro_textcontainer_y = null;
-			bool tmpro_textcontainer_x_inequality_tmpro_textcontainer_y = tmpro_textcontainer_x == tmpro_textcontainer_y;
-			var tmpro_textcontainer_x_inequality_tmpro_textcontainer_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_textcontainer_x_inequality_tmpro_textcontainer_y_delegate.Invoke(null, tmpro_textcontainer_x, tmpro_textcontainer_y);
-			tmpro_textcontainer_x_inequality_tmpro_textcontainer_y_delegate.Invoke(null);
+			bool tmpro_textcontainer_x_equality_tmpro_textcontainer_y = tmpro_textcontainer_x == tmpro_textcontainer_y;
+			var tmpro_textcontainer_x_equality_tmpro_textcontainer_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_textcontainer_x_equality_tmpro_textcontainer_y_delegate.Invoke(null, tmpro_textcontainer_x, tmpro_textcontainer_y);
+			tmpro_textcontainer_x_equality_tmpro_textcontainer_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TextContainer.
@@ -706,10 +706,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_textmeshpro_x = null;
 			UnityEngine.Object tmpro_textmeshpro_y = null;
-			bool tmpro_textmeshpro_x_inequality_tmpro_textmeshpro_y = tmpro_textmeshpro_x == tmpro_textmeshpro_y;
-			var tmpro_textmeshpro_x_inequality_tmpro_textmeshpro_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_textmeshpro_x_inequality_tmpro_textmeshpro_y_delegate.Invoke(null, tmpro_textmeshpro_x, tmpro_textmeshpro_y);
-			tmpro_textmeshpro_x_inequality_tmpro_textmeshpro_y_delegate.Invoke(null);
+			bool tmpro_textmeshpro_x_equality_tmpro_textmeshpro_y = tmpro_textmeshpro_x == tmpro_textmeshpro_y;
+			var tmpro_textmeshpro_x_equality_tmpro_textmeshpro_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_textmeshpro_x_equality_tmpro_textmeshpro_y_delegate.Invoke(null, tmpro_textmeshpro_x, tmpro_textmeshpro_y);
+			tmpro_textmeshpro_x_equality_tmpro_textmeshpro_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TextMeshPro components.
@@ -744,10 +744,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object tmpro_textmeshprougui_x = null;
 			UnityEngine.Object tmpro_textmeshprougui_y = null;
-			bool tmpro_textmeshprougui_x_inequality_tmpro_textmeshprougui_y = tmpro_textmeshprougui_x == tmpro_textmeshprougui_y;
-			var tmpro_textmeshprougui_x_inequality_tmpro_textmeshprougui_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			tmpro_textmeshprougui_x_inequality_tmpro_textmeshprougui_y_delegate.Invoke(null, tmpro_textmeshprougui_x, tmpro_textmeshprougui_y);
-			tmpro_textmeshprougui_x_inequality_tmpro_textmeshprougui_y_delegate.Invoke(null);
+			bool tmpro_textmeshprougui_x_equality_tmpro_textmeshprougui_y = tmpro_textmeshprougui_x == tmpro_textmeshprougui_y;
+			var tmpro_textmeshprougui_x_equality_tmpro_textmeshprougui_y_delegate = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			tmpro_textmeshprougui_x_equality_tmpro_textmeshprougui_y_delegate.Invoke(null, tmpro_textmeshprougui_x, tmpro_textmeshprougui_y);
+			tmpro_textmeshprougui_x_equality_tmpro_textmeshprougui_y_delegate.Invoke(null);
 		}
 		/// <summary>
 		/// The inequality stub for TextMeshProUGUI components.

@@ -22,12 +22,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // Naming the closed generic type with these exact type arguments makes the
             // ahead-of-time compiler emit this instantiation. Code that reaches the operator by
             // reflection at run time cannot create an instantiation that was never compiled.
-            var removeMe0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // This call keeps the overload that takes the target and the argument.
-            removeMe0.Invoke(null, obj);
+            invoker.Invoke(null, obj);
             // The overload without the argument is a separate method, so it needs its own
             // reference to stay in the build.
-            removeMe0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -46,9 +46,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The type arguments follow the operator's signature: two Object operands and a bool
             // result. Changing any of them keeps a different instantiation.
-            var removeMe1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe1.Invoke(null, left, right);
-            removeMe1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -66,9 +66,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The same closed type as in the equality stub is one type, so naming it again adds no
             // new code. It only makes this stub keep its own references.
-            var removeMe2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe2.Invoke(null, left, right);
-            removeMe2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -85,9 +85,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The single-operand invoker has Object as its parameter type and bool as its result,
             // matching the implicit conversion.
-            var removeMe3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe3.Invoke(null, obj);
-            removeMe3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -97,9 +97,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe4.Invoke(null, left, right);
-            removeMe4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -109,9 +109,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe5.Invoke(null, left, right);
-            removeMe5.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -126,9 +126,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Both Invoke calls are needed here as in the first stub. Dropping either one can
             // strip that overload from the shared instantiation.
-            var removeMe6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe6.Invoke(null, obj);
-            removeMe6.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe7.Invoke(null, left, right);
-            removeMe7.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -150,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe8.Invoke(null, left, right);
-            removeMe8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -165,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe9.Invoke(null, obj);
-            removeMe9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -179,9 +179,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // depends only on the declared types.
             _ = left == right;
 
-            var removeMe10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe10.Invoke(null, left, right);
-            removeMe10.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe11.Invoke(null, left, right);
-            removeMe11.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe12.Invoke(null, obj);
-            removeMe12.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -221,9 +221,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The closed type with two Object arguments and a bool result is shared by every
             // equality and inequality stub. Removing it from all of them would drop that
             // instantiation.
-            var removeMe13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe13.Invoke(null, left, right);
-            removeMe13.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -233,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe14.Invoke(null, left, right);
-            removeMe14.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe15 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe15.Invoke(null, obj);
-            removeMe15.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe16.Invoke(null, left, right);
-            removeMe16.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -272,9 +272,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe17.Invoke(null, left, right);
-            removeMe17.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -287,9 +287,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe18.Invoke(null, obj);
-            removeMe18.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -299,9 +299,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe19.Invoke(null, left, right);
-            removeMe19.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -311,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe20.Invoke(null, left, right);
-            removeMe20.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -326,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe21 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe21.Invoke(null, obj);
-            removeMe21.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -338,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe22.Invoke(null, left, right);
-            removeMe22.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe23.Invoke(null, left, right);
-            removeMe23.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe24 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe24.Invoke(null, obj);
-            removeMe24.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -373,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe25.Invoke(null, left, right);
-            removeMe25.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -385,9 +385,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe26.Invoke(null, left, right);
-            removeMe26.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -396,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe27 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe27.Invoke(null, obj);
-            removeMe27.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe28.Invoke(null, left, right);
-            removeMe28.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe29.Invoke(null, left, right);
-            removeMe29.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -435,9 +435,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe30 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe30.Invoke(null, obj);
-            removeMe30.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -447,9 +447,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe31.Invoke(null, left, right);
-            removeMe31.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe32.Invoke(null, left, right);
-            removeMe32.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe33 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe33.Invoke(null, obj);
-            removeMe33.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -486,9 +486,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe34.Invoke(null, left, right);
-            removeMe34.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -498,9 +498,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe35.Invoke(null, left, right);
-            removeMe35.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -513,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe36 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe36.Invoke(null, obj);
-            removeMe36.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe37.Invoke(null, left, right);
-            removeMe37.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -537,9 +537,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe38.Invoke(null, left, right);
-            removeMe38.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe39.Invoke(null, obj);
-            removeMe39.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -560,9 +560,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe40.Invoke(null, left, right);
-            removeMe40.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -572,9 +572,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe41.Invoke(null, left, right);
-            removeMe41.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -583,9 +583,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe42.Invoke(null, obj);
-            removeMe42.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -595,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe43.Invoke(null, left, right);
-            removeMe43.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe44.Invoke(null, left, right);
-            removeMe44.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -622,9 +622,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe45.Invoke(null, obj);
-            removeMe45.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -634,9 +634,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe46.Invoke(null, left, right);
-            removeMe46.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -646,9 +646,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left != right;
 
-            var removeMe47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe47.Invoke(null, left, right);
-            removeMe47.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -661,9 +661,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = default;
             _ = (bool)obj;
 
-            var removeMe48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            removeMe48.Invoke(null, obj);
-            removeMe48.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -677,9 +677,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default;
             _ = left == right;
 
-            var removeMe49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            removeMe49.Invoke(null, left, right);
-            removeMe49.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
     }
 }
