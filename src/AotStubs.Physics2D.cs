@@ -25,13 +25,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // so with a null target it gives false.
             _ = (bool)target;
             // Only the closed generic type StaticFunctionInvoker<UnityEngine.Object, bool> needs
-            // to appear, so the constructor gets null. The next two calls go through InvokerBase,
-            // so they bind to its overloads. One passes the single operator argument and the other
+            // to appear, so the constructor gets null. The next two calls bind to the Invoke
+            // overloads declared on InvokerBase. One passes the single operator argument and the other
             // passes none, so both arities stay referenced. The first argument is null because the
             // operator is static and has no instance.
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -50,8 +50,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // arguments, so the two-argument overload of InvokerBase.Invoke is referenced
             // alongside the zero-argument one.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -64,8 +64,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // the Equality stub's.
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -78,8 +78,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -95,8 +95,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // here so op_Equality stays referenced for AnchoredJoint2D.
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -108,8 +108,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // reference above would remain for this component name.
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -122,8 +122,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -133,8 +133,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -144,8 +144,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -158,8 +158,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -171,8 +171,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // equality stub.
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -182,8 +182,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -196,8 +196,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -207,8 +207,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -218,8 +218,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -232,8 +232,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -243,8 +243,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -254,8 +254,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -268,8 +268,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -279,8 +279,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -292,8 +292,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // the same member as every other inequality stub.
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -306,8 +306,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -317,8 +317,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -328,8 +328,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -342,8 +342,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -353,8 +353,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -364,8 +364,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -377,8 +377,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -388,8 +388,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -399,8 +399,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -413,8 +413,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -424,8 +424,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -435,8 +435,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -450,8 +450,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -461,8 +461,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -472,8 +472,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -486,8 +486,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -497,8 +497,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -508,8 +508,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -521,8 +521,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -532,8 +532,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -543,8 +543,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -557,8 +557,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -568,8 +568,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -579,8 +579,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -592,8 +592,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -603,8 +603,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -614,8 +614,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -627,8 +627,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -638,8 +638,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -649,8 +649,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -663,8 +663,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -674,8 +674,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -685,8 +685,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -699,8 +699,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -710,8 +710,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left == right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -721,8 +721,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             _ = ((left != right));
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)left, (object)right);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -736,8 +736,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = default(UnityEngine.Object);
             _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker).Invoke((object)null, (object)target);
-            ((InvokerBase)invoker).Invoke((object)null);
+            invoker.Invoke(null, target);
+            invoker.Invoke(null);
         }
     }
 
